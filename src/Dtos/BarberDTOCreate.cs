@@ -1,0 +1,6 @@
+namespace WelveNo.Dtos;
+
+public class BarberDTOCreate
+{
+    public string name { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace WelveNo.Dtos;
+
+public class BarberDTOEdit
+{
+    public string name { get; set; }
+}

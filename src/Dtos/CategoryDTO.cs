@@ -1,0 +1,6 @@
+namespace WelveNo.Dtos;
+
+public class CategoryDTO
+{
+    public string name { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace WelveNo.Dtos;
+
+public class CubiculoDTOCreate
+{
+    public string name { get; set; }
+}

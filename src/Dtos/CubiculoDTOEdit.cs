@@ -1,0 +1,6 @@
+namespace WelveNo.Dtos;
+
+public class CubiculoDTOEdit
+{
+    public string name { get; set; }
+}

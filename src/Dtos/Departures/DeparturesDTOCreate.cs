@@ -1,0 +1,8 @@
+using System;
+
+namespace WelveNo.Dtos.Departures;
+
+public class DeparturesDTOCreate
+{
+    public Guid id { get; set; }
+}

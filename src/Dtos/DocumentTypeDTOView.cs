@@ -1,0 +1,8 @@
+using System;
+
+namespace WelveNo.Dtos;
+
+public class DocumentTypeDTOView
+{
+    public Guid id { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace WelveNo.Dtos.Orders;
+
+public class DetailOrderIgnoreImagenDTOView
+{
+    public int TypeCategory { get; set; }
+}

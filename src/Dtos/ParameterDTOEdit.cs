@@ -1,0 +1,8 @@
+using System;
+
+namespace WelveNo.Dtos;
+
+public class ParameterDTOEdit
+{
+    public Guid id { get; set; }
+}

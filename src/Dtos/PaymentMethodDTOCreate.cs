@@ -1,0 +1,6 @@
+namespace WelveNo.Dtos;
+
+public class PaymentMethodDTOCreate
+{
+    public string name { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace WelveNo.Dtos;
+
+public class PaymentMethodDTOEdit
+{
+    public string name { get; set; }
+}

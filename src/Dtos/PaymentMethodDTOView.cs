@@ -1,0 +1,6 @@
+namespace WelveNo.Dtos;
+
+public class PaymentMethodDTOView
+{
+    public string name { get; set; }
+}

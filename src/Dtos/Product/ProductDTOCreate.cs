@@ -1,0 +1,6 @@
+namespace WelveNo.Dtos.Product;
+
+public class ProductDTOCreate
+{
+    public string name { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace WelveNo.Dtos.Product;
+
+public class ProductDTOEdit
+{
+    public string name { get; set; }
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace WelveNo.Dtos.Product;
+
+public class ProductIgonoreImagenDTOView
+{
+    public string name { get; set; }
+    public string NameCategory { get; set; }
+    public int TypeCategory { get; set; }
+    public string NameSucursal { get; set; }
+    public Guid FK_SucursalId { get; set; }
+}

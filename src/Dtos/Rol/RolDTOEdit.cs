@@ -1,0 +1,6 @@
+namespace WelveNo.Dtos.Rol;
+
+public class RolDTOEdit
+{
+    public string name { get; set; }
+}

@@ -1,0 +1,7 @@
+namespace WelveNo.Dtos;
+
+public class StateDTOView
+{
+    public string name { get; set; }
+    public string color { get; set; }
+}

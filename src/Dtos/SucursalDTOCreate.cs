@@ -1,0 +1,6 @@
+namespace WelveNo.Dtos;
+
+public class SucursalDTOCreate
+{
+    public string name { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace WelveNo.Dtos;
+
+public class SucursalDTOEdit
+{
+    public string name { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace WelveNo.Dtos;
+
+public class SucursalDTOView
+{
+    public string name { get; set; }
+}

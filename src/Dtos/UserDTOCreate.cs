@@ -1,0 +1,6 @@
+namespace WelveNo.Dtos;
+
+public class UserDTOCreate
+{
+    public string Name { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace WelveNo.Dtos;
+
+public class UserDTOEditView
+{
+    public string Name { get; set; }
+}

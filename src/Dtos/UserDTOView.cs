@@ -1,0 +1,7 @@
+namespace WelveNo.Dtos;
+
+public class UserDTOView
+{
+    public string Name { get; set; }
+    public string nameRol { get; set; }
+}

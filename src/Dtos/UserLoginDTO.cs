@@ -1,0 +1,6 @@
+namespace WelveNo.Dtos;
+
+public class UserLoginDTO
+{
+    public string Name { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace WelveNo.Dtos;
+
+public class WashManDTOCreate
+{
+    public string name { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace WelveNo.Dtos;
+
+public class WashManDTOEdit
+{
+    public string name { get; set; }
+}

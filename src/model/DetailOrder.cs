@@ -1,0 +1,10 @@
+using System;
+
+namespace WelveNo.model
+{
+    public class DetailOrder
+    {
+        public Guid id { get; set; }
+        public Product Product { get; set; }
+    }
+}

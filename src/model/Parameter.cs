@@ -1,0 +1,9 @@
+using System;
+
+namespace WelveNo.model
+{
+    public class Parameter
+    {
+        public Guid id { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace WelveNo.model
+{
+    public class States
+    {
+        public Guid id { get; set; }
+        public string name { get; set; }
+        public string color { get; set; }
+    }
+}

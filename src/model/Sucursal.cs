@@ -1,0 +1,10 @@
+using System;
+
+namespace WelveNo.model
+{
+    public class Sucursal
+    {
+        public Guid id { get; set; }
+        public string name { get; set; }
+    }
+}
