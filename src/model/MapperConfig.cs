@@ -189,8 +189,6 @@ namespace WelveNo.model
                 .ForMember(dest => dest.active, opt => opt.MapFrom(src => true))
                 .ReverseMap();
             CreateMap<RolesPermissions, RolPermissionDTOCreate>().ReverseMap();
-
-            CreateMap<Placa, PlacaDTOView>().ReverseMap();
         }
     }
 }

@@ -35,6 +35,9 @@ public class MapperConfigTests
     static MapperConfigTests() => wash.Products = new List<Product> { soap, wax };
 
     [Fact]
+    public void ProfileIsValid() => mapper.ConfigurationProvider.AssertConfigurationIsValid();
+
+    [Fact]
     public void CategoryGetsBranchNameAndOnlyActiveProducts()
     {
         Assert.Equal("Centro", mapper.Map<CategoryDTOView>(wash).NameSucursal);
